@@ -544,7 +544,7 @@ namespace FireAdminTool
         {
             if (!String.IsNullOrEmpty(domain))
             {
-                string uri = baseUri + "http://www.soso.com/q?w=site" + domain;
+                string uri = baseUri + "http://www.soso.com/q?w=site:" + domain;
                 System.Diagnostics.Process.Start(uri);
             }
         }

@@ -2,7 +2,6 @@ using System;
 using System.Text;
 using System.Windows.Forms;
 using System.Data.OleDb;
-using ADODB;
 using System.Web;
 using System.Data.SqlClient;
 using System.Resources;
