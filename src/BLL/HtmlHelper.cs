@@ -1,4 +1,5 @@
 using System.Text;
+using System.Text.RegularExpressions;
 using System.Threading;
 using FireAdminTool.BLL.searchEngine;
 
@@ -56,7 +57,7 @@ namespace FireAdminTool.BLL
         }
 
         /// <summary>
-        /// 以查询用的 WebClient 设置下载网页；失败时抛出异常，由各搜索引擎类记为"超时"。
+        /// 以查询用的 WebClient 设置下载网页；失败时抛出异常。
         /// </summary>
         public static string getHtml(string url)
         {
@@ -65,6 +66,21 @@ namespace FireAdminTool.BLL
                 myWebClient.Headers["User-Agent"] = "Chrome";
                 myWebClient.Encoding = Encoding.UTF8;
                 return myWebClient.DownloadString(url);
+            }
+        }
+
+        /// <summary>
+        /// 下载网页，返回 pattern 第一组匹配的文字：没有匹配时为 ""，下载失败（不只是超时）时为"超时"。
+        /// </summary>
+        public static string getMatch(string url, string pattern)
+        {
+            try
+            {
+                return Regex.Match(getHtml(url), pattern).Groups[1].Value;
+            }
+            catch
+            {
+                return "超时";
             }
         }
     }

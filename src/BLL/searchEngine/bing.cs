@@ -1,5 +1,3 @@
-using System.Text.RegularExpressions;
-
 namespace FireAdminTool.BLL.searchEngine
 {
     /// <summary>
@@ -22,40 +20,17 @@ namespace FireAdminTool.BLL.searchEngine
         /// </summary>
         public void getBingData()
         {
-            string url = "";
             // 结果数如 "1,230 条结果"，取其中的数字，千位分隔符保留
             string pattern = "<span class=\"sb_count\">[^0-9]*([0-9,]*)";
-            string result;
 
             switch (command)
             {
                 case "Site":
-                    url = "http://cn.bing.com/search?q=site:" + domain;
-                    break;
-                case "Link":
-                    url = "http://cn.bing.com/search?q=" + domain;
-                    break;
-                default:
-                    break;
-            }
-
-            try
-            {
-                result = Regex.Match(HtmlHelper.getHtml(url), pattern).Groups[1].Value;
-            }
-            catch
-            {
-                result = "超时";
-            }
-
-            switch (command)
-            {
-                case "Site":
-                    Data.bingCollection = result;
+                    Data.bingCollection = HtmlHelper.getMatch("http://cn.bing.com/search?q=site:" + domain, pattern);
                     Data.Count++;
                     break;
                 case "Link":
-                    Data.bingLink = result;
+                    Data.bingLink = HtmlHelper.getMatch("http://cn.bing.com/search?q=" + domain, pattern);
                     Data.Count++;
                     break;
                 default:

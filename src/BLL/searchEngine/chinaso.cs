@@ -1,5 +1,3 @@
-using System.Text.RegularExpressions;
-
 namespace FireAdminTool.BLL.searchEngine
 {
     /// <summary>
@@ -22,40 +20,17 @@ namespace FireAdminTool.BLL.searchEngine
         /// </summary>
         public void getChinasoData()
         {
-            string url = "";
             // 结果数如 "为您找到相关结果约1,230个"，取其中的数字，千位分隔符保留
             string pattern = "<div class=\"toolTab_xgxwts\">[^0-9]*([0-9,]*)";
-            string result;
 
             switch (command)
             {
                 case "Site":
-                    url = "http://www.chinaso.com/search/pagesearch.htm?q=site:" + domain;
-                    break;
-                case "Link":
-                    url = "http://www.chinaso.com/search/pagesearch.htm?q=\"" + domain + "\"";
-                    break;
-                default:
-                    break;
-            }
-
-            try
-            {
-                result = Regex.Match(HtmlHelper.getHtml(url), pattern).Groups[1].Value;
-            }
-            catch
-            {
-                result = "超时";
-            }
-
-            switch (command)
-            {
-                case "Site":
-                    Data.chinasoCollection = result;
+                    Data.chinasoCollection = HtmlHelper.getMatch("http://www.chinaso.com/search/pagesearch.htm?q=site:" + domain, pattern);
                     Data.Count++;
                     break;
                 case "Link":
-                    Data.chinasoLink = result;
+                    Data.chinasoLink = HtmlHelper.getMatch("http://www.chinaso.com/search/pagesearch.htm?q=\"" + domain + "\"", pattern);
                     Data.Count++;
                     break;
                 default:

@@ -1,5 +1,3 @@
-using System.Text.RegularExpressions;
-
 namespace FireAdminTool.BLL.searchEngine
 {
     /// <summary>
@@ -22,49 +20,22 @@ namespace FireAdminTool.BLL.searchEngine
         /// </summary>
         public void getGoogleData()
         {
-            string url = "";
             // 结果数如 "找到约 1,230 条结果"，取其中的数字，千位分隔符保留
             string pattern = "<div id=\"resultStats\">[^0-9]*([0-9,]*)";
-            string result;
 
             switch (command)
             {
                 case "Site":
-                    url = "http://www.google.com.hk/search?q=site:" + domain;
+                    Data.googleCollection = HtmlHelper.getMatch("http://www.google.com.hk/search?q=site:" + domain, pattern);
+                    Data.Count++;
                     break;
                 case "Link":
-                    url = "http://www.google.com.hk/search?q=link:" + domain;
+                    Data.googleLink = HtmlHelper.getMatch("http://www.google.com.hk/search?q=link:" + domain, pattern);
+                    Data.Count++;
                     break;
                 case "PageRank":
-                    url = "http://www.aizhan.com/getpr.php?url=" + domain + "&style=1";
                     // 权重取返回内容中第一个链接的文字
-                    pattern = ">(.*?)</a>";
-                    break;
-                default:
-                    break;
-            }
-
-            try
-            {
-                result = Regex.Match(HtmlHelper.getHtml(url), pattern).Groups[1].Value;
-            }
-            catch
-            {
-                result = "超时";
-            }
-
-            switch (command)
-            {
-                case "Site":
-                    Data.googleCollection = result;
-                    Data.Count++;
-                    break;
-                case "Link":
-                    Data.googleLink = result;
-                    Data.Count++;
-                    break;
-                case "PageRank":
-                    Data.googlePageRank = result;
+                    Data.googlePageRank = HtmlHelper.getMatch("http://www.aizhan.com/getpr.php?url=" + domain + "&style=1", ">(.*?)</a>");
                     Data.Count++;
                     break;
                 default:

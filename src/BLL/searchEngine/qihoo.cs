@@ -1,5 +1,3 @@
-using System.Text.RegularExpressions;
-
 namespace FireAdminTool.BLL.searchEngine
 {
     /// <summary>
@@ -22,40 +20,17 @@ namespace FireAdminTool.BLL.searchEngine
         /// </summary>
         public void getQihooData()
         {
-            string url = "";
             // 结果数如 "找到相关结果约1,230个"，取其中的数字，千位分隔符保留
             string pattern = "<span class=\"nums\">[^0-9]*([0-9,]*)";
-            string result;
 
             switch (command)
             {
                 case "Site":
-                    url = "http://www.so.com/s?q=site:" + domain;
-                    break;
-                case "Link":
-                    url = "http://www.so.com/s?q=\"" + domain + "\"";
-                    break;
-                default:
-                    break;
-            }
-
-            try
-            {
-                result = Regex.Match(HtmlHelper.getHtml(url), pattern).Groups[1].Value;
-            }
-            catch
-            {
-                result = "超时";
-            }
-
-            switch (command)
-            {
-                case "Site":
-                    Data.qihooCollection = result;
+                    Data.qihooCollection = HtmlHelper.getMatch("http://www.so.com/s?q=site:" + domain, pattern);
                     Data.Count++;
                     break;
                 case "Link":
-                    Data.qihooLink = result;
+                    Data.qihooLink = HtmlHelper.getMatch("http://www.so.com/s?q=\"" + domain + "\"", pattern);
                     Data.Count++;
                     break;
                 default:

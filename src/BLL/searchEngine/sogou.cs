@@ -1,5 +1,3 @@
-using System.Text.RegularExpressions;
-
 namespace FireAdminTool.BLL.searchEngine
 {
     /// <summary>
@@ -22,49 +20,22 @@ namespace FireAdminTool.BLL.searchEngine
         /// </summary>
         public void getSogouData()
         {
-            string url = "";
             // 结果数如 "搜狗已为您找到约1,230条相关结果"，取其中的数字，千位分隔符保留
             string pattern = "<div class=\"num-tips\">[^0-9]*([0-9,]*)";
-            string result;
 
             switch (command)
             {
                 case "Site":
-                    url = "http://www.sogou.com/web?query=site:" + domain;
+                    Data.sogouCollection = HtmlHelper.getMatch("http://www.sogou.com/web?query=site:" + domain, pattern);
+                    Data.Count++;
                     break;
                 case "Link":
-                    url = "http://www.sogou.com/web?query=\"" + domain + "\"";
+                    Data.sogouLink = HtmlHelper.getMatch("http://www.sogou.com/web?query=\"" + domain + "\"", pattern);
+                    Data.Count++;
                     break;
                 case "PageRank":
-                    url = "http://www.aizhan.com/getsr.php?url=" + domain + "&style=1";
                     // 权重取返回内容中第一个链接的文字
-                    pattern = ">(.*?)</a>";
-                    break;
-                default:
-                    break;
-            }
-
-            try
-            {
-                result = Regex.Match(HtmlHelper.getHtml(url), pattern).Groups[1].Value;
-            }
-            catch
-            {
-                result = "超时";
-            }
-
-            switch (command)
-            {
-                case "Site":
-                    Data.sogouCollection = result;
-                    Data.Count++;
-                    break;
-                case "Link":
-                    Data.sogouLink = result;
-                    Data.Count++;
-                    break;
-                case "PageRank":
-                    Data.sogouPageRank = result;
+                    Data.sogouPageRank = HtmlHelper.getMatch("http://www.aizhan.com/getsr.php?url=" + domain + "&style=1", ">(.*?)</a>");
                     Data.Count++;
                     break;
                 default:

@@ -1,5 +1,3 @@
-using System.Text.RegularExpressions;
-
 namespace FireAdminTool.BLL.searchEngine
 {
     /// <summary>
@@ -22,40 +20,17 @@ namespace FireAdminTool.BLL.searchEngine
         /// </summary>
         public void getSosoData()
         {
-            string url = "";
             // 结果数如 "搜索到约1,230项结果"，取其中的数字，千位分隔符保留
             string pattern = "<div id=\"sInfo\">[^0-9]*([0-9,]*)";
-            string result;
 
             switch (command)
             {
                 case "Site":
-                    url = "http://www.soso.com/q?w=site:" + domain;
-                    break;
-                case "Link":
-                    url = "http://www.soso.com/q?w=\"" + domain + "\"";
-                    break;
-                default:
-                    break;
-            }
-
-            try
-            {
-                result = Regex.Match(HtmlHelper.getHtml(url), pattern).Groups[1].Value;
-            }
-            catch
-            {
-                result = "超时";
-            }
-
-            switch (command)
-            {
-                case "Site":
-                    Data.sosoCollection = result;
+                    Data.sosoCollection = HtmlHelper.getMatch("http://www.soso.com/q?w=site:" + domain, pattern);
                     Data.Count++;
                     break;
                 case "Link":
-                    Data.sosouLink = result;
+                    Data.sosouLink = HtmlHelper.getMatch("http://www.soso.com/q?w=\"" + domain + "\"", pattern);
                     Data.Count++;
                     break;
                 default:

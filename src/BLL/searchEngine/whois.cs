@@ -1,4 +1,3 @@
-using System.Text.RegularExpressions;
 using System.Web;
 
 namespace FireAdminTool.BLL.searchEngine
@@ -23,21 +22,10 @@ namespace FireAdminTool.BLL.searchEngine
         /// </summary>
         public void getWhoisData()
         {
-            string result;
-            try
-            {
-                string html = HtmlHelper.getHtml("http://whois.aizhan.com/" + domain + "/");
-                // 没有 Whois 记录的域名页面中没有该元素，结果为 ""
-                result = HttpUtility.HtmlDecode(Regex.Match(html, "<pre class=\"whois-data\">(.*?)</pre>", RegexOptions.Singleline).Groups[1].Value);
-            }
-            catch
-            {
-                result = "超时";
-            }
-
             if (command == "PageRank")
             {
-                Data.Whois = result;
+                // 没有 Whois 记录的域名页面中没有该元素，结果为 ""
+                Data.Whois = HttpUtility.HtmlDecode(HtmlHelper.getMatch("http://whois.aizhan.com/" + domain + "/", "(?s)<pre class=\"whois-data\">(.*?)</pre>"));
                 Data.Count++;
             }
         }
