@@ -10,7 +10,7 @@ port=${STANDIN_PORT:-18080}
 mono stubs/WebStandIn/bin/Debug/net48/WebStandIn.exe "$port" &
 pids=$!
 if [ -z "${DISPLAY:-}" ]; then
-  Xvfb :99 -screen 0 1024x768x24 &
+  Xvfb :99 -screen 0 1024x768x24 -noreset &
   pids="$pids $!"
   export DISPLAY=:99
   sleep 1
