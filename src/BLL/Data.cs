@@ -5,7 +5,7 @@ namespace FireAdminTool.BLL
     /// </summary>
     static class Data
     {
-        //已完成的查询项数，一次查询共 27 项
+        //已完成的查询项数，一次查询共 27 项；各查询线程同时完成，用 Interlocked 递增，以免丢失
         public static int Count = 0;
 
         //连接超时、连接后读取超时（毫秒），由 FrmMain.loadConfig 从设置读入

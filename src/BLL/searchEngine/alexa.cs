@@ -1,4 +1,5 @@
 using System.Text.RegularExpressions;
+using System.Threading;
 
 namespace FireAdminTool.BLL.searchEngine
 {
@@ -41,7 +42,7 @@ namespace FireAdminTool.BLL.searchEngine
             }
 
             // 世界排名、中国排名、排名变化三项
-            Data.Count += 3;
+            Interlocked.Add(ref Data.Count, 3);
         }
     }
 }

@@ -6,6 +6,7 @@ using System.Web;
 using System.Data.SqlClient;
 using System.Resources;
 using System.Text.RegularExpressions;
+using System.Threading;
 
 namespace FireAdminTool.BLL.searchEngine
 {
@@ -127,31 +128,31 @@ namespace FireAdminTool.BLL.searchEngine
                 {
                     case "Site":
                         Data.baiduCollection = result;
-                        Data.Count++;
+                        Interlocked.Increment(ref Data.Count);
                         break;
                     case "Link":
                         Data.baiduLink = result;
-                        Data.Count++;
+                        Interlocked.Increment(ref Data.Count);
                         break;
                     case "BaiduOneDay":
                         Data.BaiduOneDay = result;
-                        Data.Count++;
+                        Interlocked.Increment(ref Data.Count);
                         break;
                     case "BaiduSevenDay":
                         Data.BaiduSevenDay = result;
-                        Data.Count++;
+                        Interlocked.Increment(ref Data.Count);
                         break;
                     case "BaiduThirtyDay":
                         Data.BaiduThirtyDay = result;
-                        Data.Count++;
+                        Interlocked.Increment(ref Data.Count);
                         break;
                     case "PageRank":
                         Data.BaiduPageRank = result;
-                        Data.Count++;
+                        Interlocked.Increment(ref Data.Count);
                         break;
                     case "Cache":
                         Data.BaiduCache = result;
-                        Data.Count++;
+                        Interlocked.Increment(ref Data.Count);
                         break;
                     default:
                         break;
@@ -166,31 +167,31 @@ namespace FireAdminTool.BLL.searchEngine
                 {
                     case "Site":
                         Data.baiduCollection = "超时";
-                        Data.Count++;
+                        Interlocked.Increment(ref Data.Count);
                         break;
                     case "Link":
                         Data.baiduLink = "超时";
-                        Data.Count++;
+                        Interlocked.Increment(ref Data.Count);
                         break;
                     case "BaiduOneDay":
                         Data.BaiduOneDay = "超时";
-                        Data.Count++;
+                        Interlocked.Increment(ref Data.Count);
                         break;
                     case "BaiduSevenDay":
                         Data.BaiduSevenDay = "超时";
-                        Data.Count++;
+                        Interlocked.Increment(ref Data.Count);
                         break;
                     case "BaiduThirtyDay":
                         Data.BaiduThirtyDay = "超时";
-                        Data.Count++;
+                        Interlocked.Increment(ref Data.Count);
                         break;
                     case "PageRank":
                         Data.BaiduPageRank = "超时";
-                        Data.Count++;
+                        Interlocked.Increment(ref Data.Count);
                         break;
                     case "Cache":
                         Data.BaiduCache = "超时";
-                        Data.Count++;
+                        Interlocked.Increment(ref Data.Count);
                         break;
                     default:
                         break;

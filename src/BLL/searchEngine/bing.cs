@@ -1,3 +1,5 @@
+using System.Threading;
+
 namespace FireAdminTool.BLL.searchEngine
 {
     /// <summary>
@@ -27,11 +29,11 @@ namespace FireAdminTool.BLL.searchEngine
             {
                 case "Site":
                     Data.bingCollection = HtmlHelper.getMatch("http://cn.bing.com/search?q=site:" + domain, pattern);
-                    Data.Count++;
+                    Interlocked.Increment(ref Data.Count);
                     break;
                 case "Link":
                     Data.bingLink = HtmlHelper.getMatch("http://cn.bing.com/search?q=" + domain, pattern);
-                    Data.Count++;
+                    Interlocked.Increment(ref Data.Count);
                     break;
                 default:
                     break;

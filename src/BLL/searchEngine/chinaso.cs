@@ -1,3 +1,5 @@
+using System.Threading;
+
 namespace FireAdminTool.BLL.searchEngine
 {
     /// <summary>
@@ -27,11 +29,11 @@ namespace FireAdminTool.BLL.searchEngine
             {
                 case "Site":
                     Data.chinasoCollection = HtmlHelper.getMatch("http://www.chinaso.com/search/pagesearch.htm?q=site:" + domain, pattern);
-                    Data.Count++;
+                    Interlocked.Increment(ref Data.Count);
                     break;
                 case "Link":
                     Data.chinasoLink = HtmlHelper.getMatch("http://www.chinaso.com/search/pagesearch.htm?q=\"" + domain + "\"", pattern);
-                    Data.Count++;
+                    Interlocked.Increment(ref Data.Count);
                     break;
                 default:
                     break;

@@ -1,3 +1,5 @@
+using System.Threading;
+
 namespace FireAdminTool.BLL.searchEngine
 {
     /// <summary>
@@ -27,16 +29,16 @@ namespace FireAdminTool.BLL.searchEngine
             {
                 case "Site":
                     Data.googleCollection = HtmlHelper.getMatch("http://www.google.com.hk/search?q=site:" + domain, pattern);
-                    Data.Count++;
+                    Interlocked.Increment(ref Data.Count);
                     break;
                 case "Link":
                     Data.googleLink = HtmlHelper.getMatch("http://www.google.com.hk/search?q=link:" + domain, pattern);
-                    Data.Count++;
+                    Interlocked.Increment(ref Data.Count);
                     break;
                 case "PageRank":
                     // 权重取返回内容中第一个链接的文字
                     Data.googlePageRank = HtmlHelper.getMatch("http://www.aizhan.com/getpr.php?url=" + domain + "&style=1", ">(.*?)</a>");
-                    Data.Count++;
+                    Interlocked.Increment(ref Data.Count);
                     break;
                 default:
                     break;

@@ -1,3 +1,5 @@
+using System.Threading;
+
 namespace FireAdminTool.BLL.searchEngine
 {
     /// <summary>
@@ -27,16 +29,16 @@ namespace FireAdminTool.BLL.searchEngine
             {
                 case "Site":
                     Data.sogouCollection = HtmlHelper.getMatch("http://www.sogou.com/web?query=site:" + domain, pattern);
-                    Data.Count++;
+                    Interlocked.Increment(ref Data.Count);
                     break;
                 case "Link":
                     Data.sogouLink = HtmlHelper.getMatch("http://www.sogou.com/web?query=\"" + domain + "\"", pattern);
-                    Data.Count++;
+                    Interlocked.Increment(ref Data.Count);
                     break;
                 case "PageRank":
                     // 权重取返回内容中第一个链接的文字
                     Data.sogouPageRank = HtmlHelper.getMatch("http://www.aizhan.com/getsr.php?url=" + domain + "&style=1", ">(.*?)</a>");
-                    Data.Count++;
+                    Interlocked.Increment(ref Data.Count);
                     break;
                 default:
                     break;

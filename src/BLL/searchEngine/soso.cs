@@ -1,3 +1,5 @@
+using System.Threading;
+
 namespace FireAdminTool.BLL.searchEngine
 {
     /// <summary>
@@ -27,11 +29,11 @@ namespace FireAdminTool.BLL.searchEngine
             {
                 case "Site":
                     Data.sosoCollection = HtmlHelper.getMatch("http://www.soso.com/q?w=site:" + domain, pattern);
-                    Data.Count++;
+                    Interlocked.Increment(ref Data.Count);
                     break;
                 case "Link":
                     Data.sosouLink = HtmlHelper.getMatch("http://www.soso.com/q?w=\"" + domain + "\"", pattern);
-                    Data.Count++;
+                    Interlocked.Increment(ref Data.Count);
                     break;
                 default:
                     break;

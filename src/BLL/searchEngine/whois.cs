@@ -1,3 +1,4 @@
+using System.Threading;
 using System.Web;
 
 namespace FireAdminTool.BLL.searchEngine
@@ -26,7 +27,7 @@ namespace FireAdminTool.BLL.searchEngine
             {
                 // 没有 Whois 记录的域名页面中没有该元素，结果为 ""
                 Data.Whois = HttpUtility.HtmlDecode(HtmlHelper.getMatch("http://whois.aizhan.com/" + domain + "/", "(?s)<pre class=\"whois-data\">(.*?)</pre>"));
-                Data.Count++;
+                Interlocked.Increment(ref Data.Count);
             }
         }
     }

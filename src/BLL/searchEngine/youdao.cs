@@ -1,3 +1,5 @@
+using System.Threading;
+
 namespace FireAdminTool.BLL.searchEngine
 {
     /// <summary>
@@ -27,11 +29,11 @@ namespace FireAdminTool.BLL.searchEngine
             {
                 case "Site":
                     Data.youdaoCollection = HtmlHelper.getMatch("http://www.yodao.com/search?q=site:" + domain, pattern);
-                    Data.Count++;
+                    Interlocked.Increment(ref Data.Count);
                     break;
                 case "Link":
                     Data.youdaoLink = HtmlHelper.getMatch("http://www.yodao.com/search?q=\"" + domain + "\"", pattern);
-                    Data.Count++;
+                    Interlocked.Increment(ref Data.Count);
                     break;
                 default:
                     break;
