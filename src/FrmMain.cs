@@ -763,6 +763,7 @@ namespace FireAdminTool
         private void menu_Show_Click(object sender, EventArgs e)
         {                  
             this.WindowState = FormWindowState.Normal;  
+            this.Show();
         }
         //显示设置窗体
         private void menu_Settings_Click(object sender, EventArgs e)

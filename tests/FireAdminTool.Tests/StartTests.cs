@@ -56,6 +56,26 @@ namespace FireAdminTool.Tests
         }
 
         [Fact]
+        public void Tray_IconIsShownAndItsMenuBringsBackTheMinimisedWindow()
+        {
+            Ui.Sta(() =>
+            {
+                using (FrmMain frm = new FrmMain())
+                {
+                    frm.Show();
+                    NotifyIcon tray = Ui.Field<NotifyIcon>(frm, "notifyMain");
+                    Assert.NotNull(tray.Icon);
+                    Assert.True(tray.Visible);
+
+                    ((Button)frm.Controls["sysMinsize"]).PerformClick();
+                    Assert.False(frm.Visible);
+                    Ui.Field<ToolStripMenuItem>(frm, "menu_Show").PerformClick();
+                    Assert.True(frm.Visible);
+                }
+            });
+        }
+
+        [Fact]
         public void Hotkey_RegisteredIdTogglesTheWindowAndOthersDoNothing()
         {
             Ui.Sta(() =>
