@@ -947,6 +947,7 @@ namespace FireAdminTool
         {
             if (disposing && (components != null))
             {
+                this.notifyMain.Dispose(); // Mono's NotifyIcon(IContainer) does not join components
                 components.Dispose();
             }
             base.Dispose(disposing);
