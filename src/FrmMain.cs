@@ -48,9 +48,6 @@ namespace FireAdminTool
         public FrmMain()
         {
             this.InitializeComponent();
-            // Lets background threads such as getWebSiteImage set control properties directly
-            // without a cross-thread exception.
-            CheckForIllegalCrossThreadCalls = false;
         }
 
         private void FrmMain_Load(object sender, EventArgs e)
@@ -97,7 +94,7 @@ namespace FireAdminTool
             this.dataProgressIndicator.AutoStart = true;
             this.dataProgressIndicator.Visible = true;
             this.timer.Enabled = true;
-            domain = txt_Domain.SkinTxt.Text.ToLower().Replace("http://", "");
+            domain = txt_Domain.SkinTxt.Text.ToLower().Replace("http://", "").Replace("https://", "");
             // IndexOf > 0 means a slash in position 0 is not split on, so "/x" is kept as typed.
             if(domain.IndexOf("/") > 0)
             {
@@ -185,9 +182,12 @@ namespace FireAdminTool
         private void getWebSiteImage()
         {
             // A default picture and cursor show until the fetched bitmap arrives. The hand cursor
-            // then signals that siteImage_Click opens the site.
-            this.siteImage.Cursor  = Cursors.Default;
-            this.siteImage.Image = Resources.webSiteDefaultImage;
+            // then signals that siteImage_Click opens the site. Both are set on the UI thread.
+            this.BeginInvoke((MethodInvoker)delegate
+            {
+                this.siteImage.Cursor  = Cursors.Default;
+                this.siteImage.Image = Resources.webSiteDefaultImage;
+            });
             decimal clientTime;
             DateTime currentTime = DateTime.Now;
             // Converts local time to whole seconds since 1970-01-01 UTC: 621355968000000000 is the
@@ -200,8 +200,15 @@ namespace FireAdminTool
             // repeated requests differ by clientTime.
             GetImage getIamge = new GetImage(requestUri,1024,1024,1024,1024);
             Bitmap bmp = getIamge.GetBitmap();
-            this.siteImage.Image = bmp;
-            this.siteImage.Cursor = Cursors.Hand;
+            // The window may have been closed while the page loaded: then there is nothing to show.
+            if (this.IsHandleCreated)
+            {
+                this.BeginInvoke((MethodInvoker)delegate
+                {
+                    this.siteImage.Image = bmp;
+                    this.siteImage.Cursor = Cursors.Hand;
+                });
+            }
         }
 
         private void timer_Tick(object sender, EventArgs e)
@@ -795,6 +802,7 @@ namespace FireAdminTool
                     {
                         this.loadConfig();
                     }
+                    frmSetting.Dispose();
                     break;
                 case "sysFeedback":
                     System.Diagnostics.Process.Start("http://client.seotool.example/client/feedBack/");
@@ -848,6 +856,7 @@ namespace FireAdminTool
             // cancels the close.
             FireAdminTool.FrmConfirm fc = new FrmConfirm("消息","确定退出应用程序?","INFO");
             DialogResult rst = fc.ShowDialog();
+            fc.Dispose();
             // e.Cancel decides whether Close proceeds, so both branches must set it explicitly.
             if(rst == DialogResult.OK)
             {

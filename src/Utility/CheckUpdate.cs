@@ -32,7 +32,8 @@ namespace FireAdminTool.Utility
             }
             catch
             {
-                xmlDoc.LoadXml(null);
+                // A failed download or a list that is not XML also gives an empty document.
+                xmlDoc.RemoveAll();
             }
             finally
             {

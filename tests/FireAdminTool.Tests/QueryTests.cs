@@ -22,6 +22,16 @@ namespace FireAdminTool.Tests
                     using (FrmMain frm = new FrmMain())
                     {
                         frm.Show();
+                        // The screenshot waits for the read timeout: a short one lets the test see it shown.
+                        Data.readTimeOut = 2000;
+                        PictureBox siteImage = Ui.Field<PictureBox>(frm, "siteImage");
+                        int shown = 0;
+                        bool offUiThread = false;
+                        siteImage.CursorChanged += delegate
+                        {
+                            offUiThread |= siteImage.InvokeRequired;
+                            shown += siteImage.Cursor == Cursors.Hand ? 1 : 0;
+                        };
                         Ui.Field<SkinTextBox>(frm, "txt_Domain").SkinTxt.Text = "HTTP://Example.com/index.html";
                         Ui.Field<SkinButton>(frm, "skinButton1").PerformClick();
                         Timer timer = Ui.Field<Timer>(frm, "timer");
@@ -49,6 +59,14 @@ namespace FireAdminTool.Tests
                         // The queried domain is kept as history and posted to the tool's server.
                         Assert.Equal("example.com", DESEncrypt.Decrypt(ConfigAppSettings.getValue("History")));
                         Assert.True(Ui.PumpUntil(() => web.Log.ToString().Contains("posted domain: example.com"), 10000));
+                        Assert.True(Ui.PumpUntil(() => shown == 1, 30000), "the screenshot was not shown");
+
+                        // The secure scheme is stripped too.
+                        Ui.Field<SkinTextBox>(frm, "txt_Domain").SkinTxt.Text = "https://example.com/";
+                        Ui.Field<SkinButton>(frm, "skinButton1").PerformClick();
+                        Assert.Equal("example.com", Ui.Field<SkinTextBox>(frm, "txt_Domain").SkinTxt.Text);
+                        Assert.True(Ui.PumpUntil(() => !timer.Enabled && shown == 2, 60000), "the second query did not finish");
+                        Assert.False(offUiThread, "the screenshot was set off the UI thread");
                     }
                 });
             }
@@ -103,6 +121,10 @@ namespace FireAdminTool.Tests
                 Assert.Equal("AutoUpdater", list.DocumentElement.Name);
                 Assert.NotNull(list.SelectSingleNode("//File[@Name='FireAdminTool.exe']"));
             }
+
+            // A failed download gives an empty document.
+            WebRequest.DefaultWebProxy = Ui.DeadProxy();
+            Assert.Null(new CheckUpdate().getUpdateList().DocumentElement);
         }
     }
 }
