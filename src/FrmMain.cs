@@ -198,8 +198,8 @@ namespace FireAdminTool
             string requestUri = string.Format(getImageUri, domain, clientTime);
             // The screenshot is requested by URL with the host and a seconds timestamp, so
             // repeated requests differ by clientTime.
-            GetImage getIamge = new GetImage(requestUri,1024,1024,1024,1024);
-            Bitmap bmp = getIamge.GetBitmap();
+            GetImage getImage = new GetImage(requestUri,1024,1024,1024,1024);
+            Bitmap bmp = getImage.GetBitmap();
             // The window may have been closed while the page loaded: then there is nothing to show.
             if (this.IsHandleCreated)
             {
@@ -269,7 +269,7 @@ namespace FireAdminTool
             this.tsb_soso_collection.Text = Data.sosoCollection == "" ? "0" : Data.sosoCollection.Replace(",", "");
 
             //SOSO反链
-            this.tsb_soso_link.Text = Data.sosouLink == "" ? "0" : Data.sosouLink.Replace(",", "");
+            this.tsb_soso_link.Text = Data.sosoLink == "" ? "0" : Data.sosoLink.Replace(",", "");
 
             //有道收录
             this.tsb_youdao_collection.Text = Data.youdaoCollection == "" ? "0" : Data.youdaoCollection.Replace(",", "");
@@ -345,7 +345,7 @@ namespace FireAdminTool
             Data.sogouLink = "";
             Data.sogouPageRank = "";
             Data.sosoCollection = "";
-            Data.sosouLink = "";
+            Data.sosoLink = "";
             Data.youdaoCollection = "";
             Data.youdaoLink = "";
             // Instructions shown in the whois box before and during a query, replaced once whois
@@ -661,7 +661,7 @@ namespace FireAdminTool
         /// The Alexa China strip itself carries the click, not its button, and opens the same page
         /// as the global rank.
         /// </summary>
-        private void skinToolStrip4_Click(object sender, EventArgs e)
+        private void sts_Alexa_China_Click(object sender, EventArgs e)
         {
             if (!String.IsNullOrEmpty(domain))
             {
@@ -2140,7 +2140,7 @@ namespace FireAdminTool
             this.sts_Alexa_China.TitleColor = System.Drawing.Color.FromArgb(((int)(((byte)(209)))), ((int)(((byte)(228)))), ((int)(((byte)(236)))));
             this.sts_Alexa_China.TitleRadius = 4;
             this.sts_Alexa_China.TitleRadiusStyle = CCWin.SkinClass.RoundStyle.None;
-            this.sts_Alexa_China.Click += new System.EventHandler(this.skinToolStrip4_Click);
+            this.sts_Alexa_China.Click += new System.EventHandler(this.sts_Alexa_China_Click);
             // 
             // tsb_alexaChina_r
             // 

@@ -45,7 +45,7 @@ namespace FireAdminTool.BLL
 
         //搜搜
         public static string sosoCollection = "";
-        public static string sosouLink = "";
+        public static string sosoLink = "";
 
         //有道
         public static string youdaoCollection = "";

@@ -32,7 +32,7 @@ namespace FireAdminTool.BLL.searchEngine
                     Interlocked.Increment(ref Data.Count);
                     break;
                 case "Link":
-                    Data.sosouLink = HtmlHelper.getMatch("http://www.soso.com/q?w=\"" + domain + "\"", pattern);
+                    Data.sosoLink = HtmlHelper.getMatch("http://www.soso.com/q?w=\"" + domain + "\"", pattern);
                     Interlocked.Increment(ref Data.Count);
                     break;
                 default:
