@@ -39,7 +39,7 @@ namespace FireAdminTool
         /// </summary>
         private static int total = 27;
 
-        private FireAdminTool.Utility.Hotkey hotKey;
+        private Hotkey hotKey;
         private int showWindow;
         #endregion
 
@@ -74,8 +74,8 @@ namespace FireAdminTool
 
         private void txt_Domain_SkinTxt_KeyPress(object sender, KeyPressEventArgs e)
         {
-            // 13 is the Enter key, so Enter in the box runs the same query as the button.
-            if (e.KeyChar == 13)
+            // Enter in the box runs the same query as the button.
+            if (e.KeyChar == (char)Keys.Enter)
             {
                 getData();
             }
@@ -188,13 +188,11 @@ namespace FireAdminTool
                 this.siteImage.Cursor  = Cursors.Default;
                 this.siteImage.Image = Resources.webSiteDefaultImage;
             });
-            decimal clientTime;
-            DateTime currentTime = DateTime.Now;
             // Converts local time to whole seconds since 1970-01-01 UTC: 621355968000000000 is the
-            // tick count at that instant, and a tick is 100 ns, so dividing by 10000000 gives
-            // seconds. The division is on long values, so the fraction is dropped before the cast
-            // to decimal. For example, 621355968000000000 + 15000000000 ticks gives 1500.
-            clientTime= (decimal)((currentTime.ToUniversalTime().Ticks - 621355968000000000)/10000000);
+            // tick count at that instant. The division is on long values, so the fraction is
+            // dropped before the conversion to decimal. For example, 621355968000000000 +
+            // 15000000000 ticks gives 1500.
+            decimal clientTime = (DateTime.Now.ToUniversalTime().Ticks - 621355968000000000) / TimeSpan.TicksPerSecond;
             string requestUri = string.Format(getImageUri, domain, clientTime);
             // The screenshot is requested by URL with the host and a seconds timestamp, so
             // repeated requests differ by clientTime.
@@ -214,9 +212,9 @@ namespace FireAdminTool
         private void timer_Tick(object sender, EventArgs e)
         {
             // Progress is the share of finished lookups out of total. For example, Data.Count 9
-            // gives 9 / 27 * 100 = 33.3. The float casts keep this from being integer division,
+            // gives 9 / 27 * 100 = 33.3. The float cast keeps this from being integer division,
             // which would give 0 until Count reached total.
-            this.dataProgressIndicator.Percentage = (float)Data.Count / (float)total * 100;
+            this.dataProgressIndicator.Percentage = (float)Data.Count / total * 100;
             this.dataProgressIndicator.Refresh();
 
             // The indicator and timer stop only when the ratio comes out at exactly 100, which
@@ -724,11 +722,11 @@ namespace FireAdminTool
             switch (m.Msg)
             {
                 case WM_CREATE:
-                    this.hotKey = new FireAdminTool.Utility.Hotkey(this.Handle);
+                    this.hotKey = new Hotkey(this.Handle);
                     // Registered on WM_CREATE because the window handle now exists and the hotkey
                     // is bound to it. Ctrl+Alt+X toggles the window. The returned id is kept so
                     // WM_HOTKEY can be matched.
-                    this.showWindow = this.hotKey.RegisterHotkey(Keys.X, FireAdminTool.Utility.Hotkey.KeyFlags.MOD_ALT | FireAdminTool.Utility.Hotkey.KeyFlags.MOD_CONTROL);
+                    this.showWindow = this.hotKey.RegisterHotkey(Keys.X, Hotkey.KeyFlags.MOD_ALT | Hotkey.KeyFlags.MOD_CONTROL);
 
                     break;
                 case WM_HOTKEY:
@@ -819,7 +817,7 @@ namespace FireAdminTool
             {
                 // Only the exact string "true" turns TopMost on. Any other value, or a failed
                 // read, leaves it off.
-                this.TopMost = ConfigAppSettings.getValue("TopMost") == "true" ? true : false;
+                this.TopMost = ConfigAppSettings.getValue("TopMost") == "true";
             }
             catch
             {
@@ -854,7 +852,7 @@ namespace FireAdminTool
         {
             // Every close asks for confirmation. The form closes only on OK, and any other result
             // cancels the close.
-            FireAdminTool.FrmConfirm fc = new FrmConfirm("消息","确定退出应用程序?","INFO");
+            FrmConfirm fc = new FrmConfirm("消息","确定退出应用程序?","INFO");
             DialogResult rst = fc.ShowDialog();
             fc.Dispose();
             // e.Cancel decides whether Close proceeds, so both branches must set it explicitly.
