@@ -1,10 +1,5 @@
 using System;
 using System.Text;
-using System.Windows.Forms;
-using System.Data.OleDb;
-using System.Web;
-using System.Data.SqlClient;
-using System.Resources;
 using System.Text.RegularExpressions;
 using System.Threading;
 
